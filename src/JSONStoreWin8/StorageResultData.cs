@@ -12,6 +12,14 @@ namespace JSONStoreWin8
     [ActivatableAttribute(typeof(IStorageResultFactory), 0x1000000u)]
     internal sealed partial class StorageResultData : IStorageResultClass
     {
+        internal readonly string value;
+        private readonly StatusCode statusCode;
+
+        bool IStorageResultClass.isSuccess
+        {
+            get { return get_isSuccess(); }
+        }
+
         /// <summary>
         /// Read as the isSuccess property, so a result counts as success both when no result was
         /// produced and when the status is OK.

@@ -5,6 +5,10 @@ using System.Runtime.InteropServices;
 using System.Runtime.InteropServices.WindowsRuntime;
 using Windows.Foundation.Metadata;
 
+namespace System.Runtime.InteropServices.WindowsRuntime
+{
+}
+
 namespace JSONStoreWin8
 {
     #region Interface declarations
@@ -29,6 +33,15 @@ namespace JSONStoreWin8
 
     }
 
+    /// <summary>
+    /// The members of a storage result itself, as StorageResult and StorageResultData answer them.
+    /// </summary>
+    [VersionAttribute(0x1000000)]
+    interface IStorageResultClass
+    {
+        bool isSuccess { get; }
+    }
+
     #endregion
 
     #region Runtime class declarations
@@ -38,14 +51,31 @@ namespace JSONStoreWin8
     [ActivatableAttribute(typeof(IStorageResultFactory), 0x1000000u)]
     public sealed class StorageResult : IStorageResultClass, Windows.Foundation.IStringable
     {
-        /// <summary>
-        /// Implemented outside this declaration; this constructor pairs with CreateStorageResult1
-        /// and the message comes from the status default.
-        /// </summary>
-        public extern StorageResult([In] Status status);
+        private readonly StorageResultData data;
 
-        public extern StorageResult([In] Status status, [In] object message);
-        extern string Windows.Foundation.IStringable.ToString();
+        /// <summary>
+        /// Implemented by StorageResultData, which does the work; this constructor pairs with
+        /// CreateStorageResult1 and the message comes from the status default.
+        /// </summary>
+        public StorageResult([In] Status status)
+        {
+            data = new StorageResultData((StatusCode)status);
+        }
+
+        public StorageResult([In] Status status, [In] object message)
+        {
+            data = new StorageResultData((StatusCode)status, message);
+        }
+
+        public bool isSuccess
+        {
+            get { return ((IStorageResultClass)data).isSuccess; }
+        }
+
+        string Windows.Foundation.IStringable.ToString()
+        {
+            return data.value;
+        }
     }
 
     #endregion
