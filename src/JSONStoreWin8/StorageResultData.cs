@@ -27,7 +27,7 @@ namespace JSONStoreWin8
         [SpecialName]
         public bool get_isSuccess()
         {
-            return (int)statusCode == 0 || statusCode == StatusCode.OK;
+            return statusCode == StatusCode.NO_RESULT || statusCode == StatusCode.OK;
         }
 
         /// <summary>
