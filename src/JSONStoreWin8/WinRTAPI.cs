@@ -1,13 +1,7 @@
 using System;
-using System.Dynamic;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
-using System.Runtime.InteropServices.WindowsRuntime;
 using Windows.Foundation.Metadata;
-
-namespace System.Runtime.InteropServices.WindowsRuntime
-{
-}
 
 namespace JSONStoreWin8
 {
